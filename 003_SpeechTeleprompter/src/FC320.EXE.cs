@@ -121,7 +121,7 @@ namespace Speech_Teleprompter {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Exit_App() {
-            DisposeForm(this);
+            DisposeForm(this, true);
             CloseForm(this);
             ExitApplication();
         }

@@ -61,7 +61,7 @@ namespace Speech_Teleprompter
         {
             // The separator is a regex pattern, so any regex metacharacters in it act as pattern
             // syntax, not literal text.
-            var arrStr = Regex.Split(SourceString, LookupByIndex(3176), RegexOptions.IgnoreCase);
+            var arrStr = Regex.Split(SourceString, (string)LookupByIndex(3176), RegexOptions.IgnoreCase);
             if (isRemoveBlankLinesInAdvance)
                 arrStr =
                     (from c in arrStr
@@ -95,7 +95,7 @@ namespace Speech_Teleprompter
         {
             // Matches of the pattern are collapsed to a single separator, which keeps the text on
             // separate lines.
-            SourceString = Regex.Replace(SourceString, LookupByIndex(3196), LookupByIndex(3176));
+            SourceString = Regex.Replace(SourceString, (string)LookupByIndex(3196), (string)LookupByIndex(3176));
             return SourceString;
         }
 
@@ -221,7 +221,7 @@ namespace Speech_Teleprompter
 
                 // A character outside the basic plane is two chars and so yields two separate
                 // groups.
-                strUnicode.Append(string.Format(LookupByIndex(3234), txBy[1],
+                strUnicode.Append(string.Format((string)LookupByIndex(3234), txBy[1],
                     txBy[0]));
             }
 

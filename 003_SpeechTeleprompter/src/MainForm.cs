@@ -24,6 +24,7 @@ namespace Speech_Teleprompter
         public bool isReg;
         public bool Pause;
         public bool HideMe;
+        public static int LoopCounter;
         [DllImport("user32.dll", SetLastError = true)]
         public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
         [DllImport("CapShow.ocx", CallingConvention = CallingConvention.Winapi, CharSet = CharSet.Auto)]

@@ -14,7 +14,7 @@ namespace Speech_Teleprompter
             // no document is opened.
             if (MainForm.mymainform.CommonFile_Current_Path != null && MainForm.mymainform.CommonFile_Current_Path != "")
             {
-                MainForm.mymainform.button_Open_Click(sender, e);
+                MainForm.mymainform.Play();
             }
             Close();
         }

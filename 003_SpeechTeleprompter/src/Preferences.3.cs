@@ -55,7 +55,7 @@ namespace Speech_Teleprompter
 
                 for (int i = 0; i < 4; i++)
                 {
-                    pb[i].Image = global::resources.hide;
+                    pb[i].Image = global::Speech_Teleprompter.Properties.Resources.hide;
                 }
                 #endregion
 
@@ -157,10 +157,10 @@ namespace Speech_Teleprompter
                 radioButton_CompanyInfoShow.Checked = true;
                 radioButton_CompanyInfoHide.Checked = false;
 
-                pictureBox1.Image = ((Image)(global::resources.full));
-                pictureBox2.Image = ((Image)(global::resources.full));
-                pictureBox3.Image = ((Image)(global::resources.full));
-                pictureBox4.Image = ((Image)(global::resources.full));
+                pictureBox1.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
+                pictureBox2.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
+                pictureBox3.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
+                pictureBox4.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
 
                 // These colours are set again once the branches finish, so both paths end with the
                 // saved colours.
