@@ -120,6 +120,18 @@ namespace Speech_Teleprompter.Tests
         }
 
         [Fact]
+        public void RightClickAndTheTransCodeButtonOpenTheirMenus()
+        {
+            typeof(MainForm).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0) });
+            Assert.True(form.contextMenuStrip1.Visible);
+            form.contextMenuStrip1.Close();
+
+            Click(Find<Button>(form, "button_TransCode"));
+            Assert.True(Field<ContextMenuStrip>(form, "contextMenuStrip2").Visible);
+        }
+
+        [Fact]
         public void TranscodingAndReloadDoNothingWithoutADocument()
         {
             var menu = Field<ContextMenuStrip>(form, "contextMenuStrip2");
