@@ -103,6 +103,11 @@ namespace Speech_Teleprompter.Tests
             Assert.False(Find<Button>(form, "button_Pause").Enabled);
             Assert.False(Find<Button>(form, "button_TransCode").Enabled);
             Assert.Equal(100, form.trackBar1.Value);
+
+            caption.Height = caption.GetBitmapHeight();
+            caption.SetBitmapLocation(0);
+            Call(form, "timer1_Tick");
+            Assert.Equal(0, form.trackBar1.Value);
         }
 
         [Fact]
@@ -143,6 +148,13 @@ namespace Speech_Teleprompter.Tests
                 Assert.Null(form.CommonFile_Current_Path);
                 Assert.Null(form.CommonFile_Last_Path);
             }
+        }
+
+        [Fact]
+        public void AnEmptyScriptFormatsToEmptyText()
+        {
+            Assert.Equal("", MainForm.AddBlankLinesBetweenSegmentsFromFile(TextFile(0), true, false));
+            Assert.Equal("", MainForm.AddBlankLinesBetweenSegmentsFromString(" ", true, true));
         }
 
         [Fact]

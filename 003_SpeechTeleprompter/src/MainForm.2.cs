@@ -177,12 +177,13 @@ namespace Speech_Teleprompter
 
                 #region 将快捷键字符串解析为按键
                 // Parallel arrays: the name at position k maps to the modifier at position k. Both
-                // must keep the same length and order. Positions 4..7 all map to None.
+                // must keep the same length and order. Positions 4..7 are the combined modifiers.
                 int[] modifierNameIndexes = { 1578, 1584, 1596, 1606, 1620, 1640, 1664, 1686 };
                 HotKey.KeyModifiers[] modifierValues =
                 {
                     HotKey.KeyModifiers.None, HotKey.KeyModifiers.Ctrl, HotKey.KeyModifiers.Alt, HotKey.KeyModifiers.Shift,
-                    HotKey.KeyModifiers.None, HotKey.KeyModifiers.None, HotKey.KeyModifiers.None, HotKey.KeyModifiers.None
+                    HotKey.KeyModifiers.Ctrl | HotKey.KeyModifiers.Alt, HotKey.KeyModifiers.Ctrl | HotKey.KeyModifiers.Shift,
+                    HotKey.KeyModifiers.Alt | HotKey.KeyModifiers.Shift, HotKey.KeyModifiers.Ctrl | HotKey.KeyModifiers.Alt | HotKey.KeyModifiers.Shift
                 };
                 // Parallel to keyValues: the name at position k maps to the key at position k.
                 // Both arrays hold 59 entries and must stay aligned.
@@ -201,7 +202,7 @@ namespace Speech_Teleprompter
                     Keys.F, Keys.G, Keys.H, Keys.I, Keys.J, Keys.K, Keys.L, Keys.M, Keys.N, Keys.O,
                     Keys.P, Keys.Q, Keys.R, Keys.S, Keys.T, Keys.U, Keys.V, Keys.W, Keys.X, Keys.Y,
                     Keys.Z, Keys.F1, Keys.F2, Keys.F3, Keys.F4, Keys.F5, Keys.F6, Keys.F7, Keys.F8, Keys.F9,
-                    Keys.F10, Keys.F11, Keys.F12, Keys.Home, Keys.Down, Keys.Prior, Keys.Next, Keys.NumPad2, Keys.NumPad3, Keys.NumPad4,
+                    Keys.F10, Keys.F11, Keys.F12, Keys.Home, Keys.End, Keys.Prior, Keys.Next, Keys.NumPad2, Keys.NumPad3, Keys.NumPad4,
                     Keys.NumPad5, Keys.NumPad6, Keys.NumPad7, Keys.NumPad8, Keys.NumPad9, Keys.Left, Keys.Right, Keys.Up, Keys.Down
                 };
 
@@ -225,6 +226,14 @@ namespace Speech_Teleprompter
                             enumKeys.Add(keyValues[k]);
                             break;
                         }
+                    }
+                    // A modifier or key name missing from its table registers nothing for this
+                    // entry; both lists are padded so that later entries keep their own positions.
+                    if (enumModifiers.Count == i || enumKeys.Count == i)
+                    {
+                        if (enumModifiers.Count == i) enumModifiers.Add(HotKey.KeyModifiers.None);
+                        if (enumKeys.Count == i) enumKeys.Add(Keys.None);
+                        continue;
                     }
                     // Hotkey ids are 100 + i, where i counts parsed config entries. There are at
                     // most eight entries, so the ids stay within 100..107, the same range cleared

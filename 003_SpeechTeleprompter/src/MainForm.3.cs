@@ -26,8 +26,8 @@ namespace Speech_Teleprompter
                         where c.Trim().Length != 0
                         select c).ToArray(); //移除空行，创建数组
 
-            // Pieces are appended to this null start; string concatenation treats null as empty.
-            string aim = null; //起始
+            // Pieces are appended to this empty start, so a file with no lines left gives "".
+            string aim = ""; //起始
             for (var i = 0; i < arrStr.Length; i++)
             {
                 if (SegmentIndent) //缩进
@@ -68,7 +68,7 @@ namespace Speech_Teleprompter
                         where c.Trim().Length != 0
                         select c).ToArray(); //移除空行，创建数组
 
-            string aim = null;
+            string aim = "";
             for (var i = 0; i < arrStr.Length; i++)
             {
                 if (SegmentIndent) //缩进

@@ -51,6 +51,7 @@ namespace Speech_Teleprompter
             this.Hide();
             var fileView = new Preferences();
             fileView.ShowDialog();
+            fileView.Dispose();
             this.Show();
         }
 
@@ -85,6 +86,7 @@ namespace Speech_Teleprompter
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
             var fileView = new RegisterNotice();
             fileView.ShowDialog();
+            fileView.Dispose();
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
         }
         /// <summary>
@@ -130,9 +132,10 @@ namespace Speech_Teleprompter
         {
             // Percent scrolled = location * 100 / (bitmap height - control height), using integer
             // division. For example, a location of 300 in a 1000-high bitmap shown in a 400-high
-            // control gives 50. When the bitmap fits inside the control, the divisor is zero or
-            // negative.
-            var nn = 100 * ReadBitmapLocation(axCapShow1) / (ReadBitmapHeight(axCapShow1) - GetControlHeightValue(axCapShow1));
+            // control gives 50. When the bitmap fits inside the control, the divisor is negative;
+            // a bitmap exactly the control's height counts as a range of one, so it reads 0 at the top.
+            int range = ReadBitmapHeight(axCapShow1) - GetControlHeightValue(axCapShow1);
+            var nn = 100 * ReadBitmapLocation(axCapShow1) / (range == 0 ? 1 : range);
             if (nn >= 0 && nn < 100)
             {
                 this.trackBar1.Value = nn;

@@ -153,6 +153,7 @@ namespace Speech_Teleprompter
                 && FileType != (string)LookupByIndex(2372))
             {
                 MessageBox.Show((string)LookupByIndex(2384), (string)LookupByIndex(1264));
+                SetCapShowPause(axCapShow1, false);
                 return;
             }
             CommonFile_Agent_Path = CommonDirectiry_Agent + (string)LookupByIndex(2464) + Path.GetFileNameWithoutExtension(openFileDialog1.FileName) + (string)LookupByIndex(2470);
@@ -182,6 +183,7 @@ namespace Speech_Teleprompter
             Hide();
             Preferences prefs = new Preferences();
             prefs.ShowDialog();
+            prefs.Dispose();
             Show();
         }
 
@@ -218,6 +220,7 @@ namespace Speech_Teleprompter
             this.WindowState = FormWindowState.Minimized;
             RegisterNotice prefs = new RegisterNotice();
             prefs.ShowDialog();
+            prefs.Dispose();
             this.WindowState = FormWindowState.Maximized;
         }
 

@@ -79,14 +79,14 @@ namespace Speech_Teleprompter
                 #region HotKeys Settings
 
                 aAlFontsNames = new ArrayList();
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
-                aAlFontsNames.Add(Convert.ToString(ConfigKeys.HotKey_VirtualKeyChar) + "+");
+                aAlFontsNames.Add("文档滚动：加速播放");
+                aAlFontsNames.Add("文档滚动：减速播放");
+                aAlFontsNames.Add("文档滚动：恢复初始速度");
+                aAlFontsNames.Add("滚动文档：停止");
+                aAlFontsNames.Add("Word文档：自动滚动");
+                aAlFontsNames.Add("Ppt文档：自动播放");
+                aAlFontsNames.Add("Ppt文档：播放下一帧");
+                aAlFontsNames.Add("Ppt文档：播放上一帧");
 
                 aAlConfigKeys = new ArrayList();
                 aAlConfigKeys.Add("0");

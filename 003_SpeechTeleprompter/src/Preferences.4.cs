@@ -17,7 +17,6 @@ namespace Speech_Teleprompter
             GENERAL_companyinfoshow,
             GENERAL_encoding,
             Music_State,
-            HotKey_VirtualKeyChar,
             TELEPROMPTER_AddBlankLinesBeforePassage,
             TELEPROMPTER_IsIntervalBlankLine,
             TELEPROMPTER_DisplayMode,
