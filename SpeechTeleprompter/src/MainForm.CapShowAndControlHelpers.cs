@@ -29,9 +29,9 @@ namespace Speech_Teleprompter
 {
     public partial class MainForm : Form
     {
-        internal static void SetFontSize(object e, short m)
+        internal static void SetFontSize(object capShow, short size)
         {
-            ((AxCapShow)e).FontSize = m;
+            ((AxCapShow)capShow).FontSize = size;
         }
 
         /// <summary>
@@ -39,104 +39,104 @@ namespace Speech_Teleprompter
         /// or settings value of 40000 fails here instead of wrapping. Callers feeding the control's
         /// short-typed setters must keep values in that range.
         /// </summary>
-        internal static short ConvertIntToShort(int e)
+        internal static short ConvertIntToShort(int value)
         {
-            return Convert.ToInt16(e);
+            return Convert.ToInt16(value);
         }
 
-        internal static void SetPlaybackSpeed(object e, short m)
+        internal static void SetPlaybackSpeed(object capShow, short speed)
         {
-            ((AxCapShow)e).SetSpeed(m);
+            ((AxCapShow)capShow).SetSpeed(speed);
         }
 
-        internal static void SetSpeedStep2(object e, short m)
+        internal static void SetCapShowSpeedStep(object capShow, short speedStep)
         {
-            ((AxCapShow)e).SetSpeedStep(m);
+            ((AxCapShow)capShow).SetSpeedStep(speedStep);
         }
 
-        internal static int ParseStringToInt(object e)
+        internal static int ParseStringToInt(object text)
         {
             // The argument must be a string or null. Any other boxed type throws
             // InvalidCastException at the cast. Convert.ToInt32 returns 0 for null and throws
             // FormatException for text such as "12px".
-            return Convert.ToInt32((string)e);
+            return Convert.ToInt32((string)text);
         }
 
-        internal static void SetMirror(object e, bool m)
+        internal static void SetMirror(object capShow, bool mirror)
         {
-            ((AxCapShow)e).Mirror = m;
+            ((AxCapShow)capShow).Mirror = mirror;
         }
 
-        internal static object ReadTextFile(object e, object m)
+        internal static object ReadTextFile(object path, object encoding)
         {
             // The encoding governs how bytes are read. If the file carries a byte-order mark, that
             // mark wins over the passed encoding. A missing file throws FileNotFoundException.
-            return File.ReadAllText((string)e, (Encoding)m);
+            return File.ReadAllText((string)path, (Encoding)encoding);
         }
 
-        internal static object DecodeBytes(object e, object m)
+        internal static object DecodeBytes(object encoding, object bytes)
         {
-            return ((Encoding)e).GetString((byte[])m);
+            return ((Encoding)encoding).GetString((byte[])bytes);
         }
 
-        internal static object AddBlankLinesBetweenSegments(object e, bool isRemoveBlankLinesInAdvance, bool SegmentIndent)
+        internal static object AddBlankLinesBetweenSegments(object text, bool isRemoveBlankLinesInAdvance, bool SegmentIndent)
         {
-            // e must be a string; the blank-line removal and paragraph indent flags are passed
+            // text must be a string; the blank-line removal and paragraph indent flags are passed
             // through unchanged.
-            return AddBlankLinesBetweenSegmentsFromString((string)e, isRemoveBlankLinesInAdvance, SegmentIndent);
+            return AddBlankLinesBetweenSegmentsFromString((string)text, isRemoveBlankLinesInAdvance, SegmentIndent);
         }
 
-        internal static object AddBlankLineBeforePassage2(object e, int BlankLines)
+        internal static object PrependBlankLines(object text, int BlankLines)
         {
-            // e must be a string. The blank-line count is passed through without range checks
+            // text must be a string. The blank-line count is passed through without range checks
             // here.
-            return AddBlankLineBeforePassage((string)e, BlankLines);
+            return AddBlankLineBeforePassage((string)text, BlankLines);
         }
 
-        internal static int GetStringLength(object e)
+        internal static int GetStringLength(object text)
         {
-            return ((string)e).Length;
+            return ((string)text).Length;
         }
 
-        internal static object GetSubstring(object e, int m, int o)
+        internal static object GetSubstring(object text, int startIndex, int count)
         {
-            // Substring throws ArgumentOutOfRangeException unless 0 <= m and m + o <= length. For
-            // "abcdef", (2, 3) gives "cde", while (4, 3) throws.
-            return ((string)e).Substring(m, o);
+            // Substring throws ArgumentOutOfRangeException unless 0 <= startIndex and startIndex +
+            // count <= length. For "abcdef", (2, 3) gives "cde", while (4, 3) throws.
+            return ((string)text).Substring(startIndex, count);
         }
 
-        internal static void WriteTextFile(object e, object m, object o)
+        internal static void WriteTextFile(object path, object text, object encoding)
         {
             // This overwrites any existing file at the path in full. The chosen encoding may write
             // a byte-order mark ahead of the text.
-            File.WriteAllText((string)e, (string)m, (Encoding)o);
+            File.WriteAllText((string)path, (string)text, (Encoding)encoding);
         }
 
-        internal static bool SetTextFileName2(object e, object m, bool o)
+        internal static bool SetCapShowTextFileName(object capShow, object fileName, bool utf8)
         {
             // The boolean returned by the control is passed back unchanged so callers can tell
             // whether the script file was accepted.
-            return ((AxCapShow)e).SetTextFileName((string)m, o);
+            return ((AxCapShow)capShow).SetTextFileName((string)fileName, utf8);
         }
 
-        internal static void SetCanScroll2(object e, bool m)
+        internal static void SetCapShowCanScroll(object capShow, bool canScroll)
         {
-            ((AxCapShow)e).SetCanScroll(m);
+            ((AxCapShow)capShow).SetCanScroll(canScroll);
         }
 
-        internal static void SetMouseMovePauses(object e, bool m)
+        internal static void SetMouseMovePauses(object capShow, bool pauses)
         {
-            ((AxCapShow)e).SetMouseMoveCanPasue(m);
+            ((AxCapShow)capShow).SetMouseMoveCanPasue(pauses);
         }
 
-        internal static void SendControlToBack(object e)
+        internal static void SendControlToBack(object control)
         {
-            ((Control)e).SendToBack();
+            ((Control)control).SendToBack();
         }
 
-        internal static void CloseForm(object e)
+        internal static void CloseForm(object form)
         {
-            ((Form)e).Close();
+            ((Form)form).Close();
         }
 
         internal static void ExitApplication()
@@ -144,64 +144,64 @@ namespace Speech_Teleprompter
             Application.Exit();
         }
 
-        internal static Color MakeColorFromRgb(int e, int m, int o)
+        internal static Color MakeColorFromRgb(int red, int green, int blue)
         {
             // Each of the three channels must be in 0..255, or Color.FromArgb throws
             // ArgumentException. Alpha is always fully opaque here.
-            return Color.FromArgb(e, m, o);
+            return Color.FromArgb(red, green, blue);
         }
 
-        internal static void ScrollUp(object e, short m)
+        internal static void ScrollUp(object capShow, short height)
         {
-            ((AxCapShow)e).UpScroll(m);
+            ((AxCapShow)capShow).UpScroll(height);
         }
 
-        internal static void ScrollDown(object e, short m)
+        internal static void ScrollDown(object capShow, short height)
         {
-            ((AxCapShow)e).DownScroll(m);
+            ((AxCapShow)capShow).DownScroll(height);
         }
 
-        internal static void LoadXmlDocument(object e, object m)
+        internal static void LoadXmlDocument(object document, object path)
         {
-            ((XmlDocument)e).Load((string)m);
+            ((XmlDocument)document).Load((string)path);
         }
 
-        internal static object SelectXmlNode(object e, object m)
+        internal static object SelectXmlNode(object node, object xpath)
         {
             // SelectSingleNode returns null when the XPath matches nothing. Callers must check
             // before reading attributes.
-            return ((XmlNode)e).SelectSingleNode((string)m);
+            return ((XmlNode)node).SelectSingleNode((string)xpath);
         }
 
-        internal static object GetXmlAttributes(object e)
+        internal static object GetXmlAttributes(object node)
         {
             // Attributes is null for node types that cannot carry attributes, such as text nodes.
-            return ((XmlNode)e).Attributes;
+            return ((XmlNode)node).Attributes;
         }
 
-        internal static object GetXmlAttributeByName(object e, object m)
+        internal static object GetXmlAttributeByName(object attributes, object name)
         {
             // The indexer returns null when no attribute has that name, and the match is
             // case-sensitive.
-            return ((XmlAttributeCollection)e)[(string)m];
+            return ((XmlAttributeCollection)attributes)[(string)name];
         }
 
         /// <summary>
         /// Value is null for element nodes. Only attribute and text nodes give the stored string.
         /// </summary>
-        internal static object GetXmlNodeValue(object e)
+        internal static object GetXmlNodeValue(object node)
         {
-            return ((XmlNode)e).Value;
+            return ((XmlNode)node).Value;
         }
 
-        internal static object ConvertStringToChars(object e)
+        internal static object ConvertStringToChars(object text)
         {
-            return ((string)e).ToCharArray();
+            return ((string)text).ToCharArray();
         }
 
-        internal static object EncodeChars(object e, object m)
+        internal static object EncodeChars(object encoding, object chars)
         {
-            return ((Encoding)e).GetBytes((char[])m);
+            return ((Encoding)encoding).GetBytes((char[])chars);
         }
 
         internal static object GetAsciiEncoding()
@@ -211,45 +211,45 @@ namespace Speech_Teleprompter
             return Encoding.ASCII;
         }
 
-        internal static object ConvertEncodingBytes(object e, object m, object o)
+        internal static object ConvertEncodingBytes(object source, object target, object bytes)
         {
             // Both encodings must be real Encoding instances. Characters the target cannot
             // represent come out as that encoding's replacement character, so going to ASCII loses
             // non-Latin script text.
-            return Encoding.Convert((Encoding)e, (Encoding)m, (byte[])o);
+            return Encoding.Convert((Encoding)source, (Encoding)target, (byte[])bytes);
         }
 
-        internal static object ReadAllLinesFromFile(object e)
+        internal static object ReadAllLinesFromFile(object path)
         {
             // The whole file is read with UTF-8 detection. Line breaks are stripped, so joining
             // the lines back loses the original break style.
-            return File.ReadAllLines((string)e);
+            return File.ReadAllLines((string)path);
         }
 
-        internal static object TrimText(object e)
+        internal static object TrimText(object text)
         {
-            return ((string)e).Trim();
+            return ((string)text).Trim();
         }
 
-        internal static object TrimEndChars(object e, object m)
+        internal static object TrimEndChars(object text, object trimChars)
         {
             // Only the given characters are removed, and only at the end; leading blanks and
             // paragraph indents stay.
-            return ((string)e).TrimEnd((char[])m);
+            return ((string)text).TrimEnd((char[])trimChars);
         }
 
-        internal static object SplitByRegex(object e, object m, RegexOptions o)
+        internal static object SplitByRegex(object input, object pattern, RegexOptions options)
         {
             // The pattern is a regular expression, not a literal, so separators such as "." or "|"
             // must be escaped. Captured groups in the pattern also appear in the result array.
-            return Regex.Split((string)e, (string)m, o);
+            return Regex.Split((string)input, (string)pattern, options);
         }
 
-        internal static object ReplaceByRegex(object e, object m, object o)
+        internal static object ReplaceByRegex(object input, object pattern, object replacement)
         {
             // In the replacement string, "$" starts a group reference, so a literal dollar sign
             // has to be written "$$".
-            return Regex.Replace((string)e, (string)m, (string)o);
+            return Regex.Replace((string)input, (string)pattern, (string)replacement);
         }
 
         internal static Point GetMouseScreenPosition()
@@ -259,33 +259,33 @@ namespace Speech_Teleprompter
             return Control.MousePosition;
         }
 
-        internal static void ShowDropDownAt(object e, int m, int o)
+        internal static void ShowDropDownAt(object dropDown, int x, int y)
         {
-            ((ToolStripDropDown)e).Show(m, o);
+            ((ToolStripDropDown)dropDown).Show(x, y);
         }
 
         /// <summary>
         /// This calls the protected OnMouseUp directly, so handlers run as if the user had released
         /// a mouse button, without real input.
         /// </summary>
-        internal static void RaiseMouseUp(object e, object m)
+        internal static void RaiseMouseUp(object form, object args)
         {
-            ((MainForm)e).OnMouseUp((MouseEventArgs)m);
+            ((MainForm)form).OnMouseUp((MouseEventArgs)args);
         }
 
-        internal static MouseButtons GetMouseButton(object e)
+        internal static MouseButtons GetMouseButton(object args)
         {
-            return ((MouseEventArgs)e).Button;
+            return ((MouseEventArgs)args).Button;
         }
 
-        internal static Point GetMouseLocation(object e)
+        internal static Point GetMouseLocation(object args)
         {
-            return ((MouseEventArgs)e).Location;
+            return ((MouseEventArgs)args).Location;
         }
 
-        internal static void ShowDropDownRelativeTo(object e, object m, Point o)
+        internal static void ShowDropDownRelativeTo(object dropDown, object control, Point position)
         {
-            ((ToolStripDropDown)e).Show((Control)m, o);
+            ((ToolStripDropDown)dropDown).Show((Control)control, position);
         }
 
         internal static object GetUnicodeEncoding()
@@ -293,39 +293,40 @@ namespace Speech_Teleprompter
             return Encoding.Unicode;
         }
 
-        internal static object FormatText(object e, object m, object o)
+        internal static object FormatText(object format, object arg0, object arg1)
         {
-            // The string e supplies positions {0} and {1}. Any other index in it throws
+            // The string format supplies positions {0} and {1}. Any other index in it throws
             // FormatException.
-            return string.Format((string)e, m, o);
+            return string.Format((string)format, arg0, arg1);
         }
 
-        internal static object AppendText(object e, object m)
+        internal static object AppendText(object builder, object text)
         {
             // This returns the same builder, so calls can be chained. A null string appends
             // nothing.
-            return ((StringBuilder)e).Append((string)m);
+            return ((StringBuilder)builder).Append((string)text);
         }
 
-        internal static object SubstringFrom(object e, int m)
+        internal static object SubstringFrom(object text, int startIndex)
         {
-            // m may equal the string length, which yields an empty string. A larger m throws.
-            return ((string)e).Substring(m);
+            // startIndex may equal the string length, which yields an empty string. A larger
+            // startIndex throws.
+            return ((string)text).Substring(startIndex);
         }
 
-        internal static int ParseIntWithStyle(object e, NumberStyles m)
+        internal static int ParseIntWithStyle(object text, NumberStyles style)
         {
             // Unlike ParseStringToInt, int.Parse throws ArgumentNullException on null. The
             // NumberStyles passed in decides whether a prefix-free hex string like "1F" parses (to
             // 31) or fails.
-            return int.Parse((string)e, m);
+            return int.Parse((string)text, style);
         }
 
-        internal static byte ParseByte(object e)
+        internal static byte ParseByte(object text)
         {
             // byte.Parse accepts only 0..255; "256" throws OverflowException and a negative value
             // fails the same way. This suits one colour channel read from text.
-            return byte.Parse((string)e);
+            return byte.Parse((string)text);
         }
 
         internal static object GetBigEndianUnicodeEncoding()
@@ -333,49 +334,49 @@ namespace Speech_Teleprompter
             return Encoding.BigEndianUnicode;
         }
 
-        internal static short ReadBitmapLocation(object e)
+        internal static short ReadBitmapLocation(object capShow)
         {
-            return ((AxCapShow)e).GetBitmapLocation();
+            return ((AxCapShow)capShow).GetBitmapLocation();
         }
 
-        internal static short ReadBitmapHeight(object e)
+        internal static short ReadBitmapHeight(object capShow)
         {
-            return ((AxCapShow)e).GetBitmapHeight();
+            return ((AxCapShow)capShow).GetBitmapHeight();
         }
 
-        internal static int GetTrackBarValue(object e)
+        internal static int GetTrackBarValue(object trackBar)
         {
-            return ((TrackBar)e).Value;
+            return ((TrackBar)trackBar).Value;
         }
 
-        internal static void SetBitmapLocation2(object e, short m)
+        internal static void SetCapShowBitmapLocation(object capShow, short location)
         {
-            ((AxCapShow)e).SetBitmapLocation(m);
+            ((AxCapShow)capShow).SetBitmapLocation(location);
         }
 
-        internal static void DisposeForm(object e, bool m)
+        internal static void DisposeForm(object form, bool disposing)
         {
-            ((MainForm)e).Dispose(m);
+            ((MainForm)form).Dispose(disposing);
         }
 
-        internal static Type GetTypeFromHandle(RuntimeTypeHandle e)
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
         {
-            return Type.GetTypeFromHandle(e);
+            return Type.GetTypeFromHandle(handle);
         }
 
-        internal static void PauseLayout(object e)
+        internal static void PauseLayout(object control)
         {
-            ((Control)e).SuspendLayout();
+            ((Control)control).SuspendLayout();
         }
 
-        internal static void BeginInitialization(object e)
+        internal static void BeginInitialization(object component)
         {
-            ((ISupportInitialize)e).BeginInit();
+            ((ISupportInitialize)component).BeginInit();
         }
 
-        internal static void PauseControlLayout(object e)
+        internal static void PauseControlLayout(object control)
         {
-            ((Control)e).SuspendLayout();
+            ((Control)control).SuspendLayout();
         }
 
         internal static object GetHandCursor()
@@ -383,22 +384,22 @@ namespace Speech_Teleprompter
             return Cursors.Hand;
         }
 
-        internal static void SetControlCursor(object e, object m)
+        internal static void SetControlCursor(object control, object cursor)
         {
-            ((Control)e).Cursor = (Cursor)m;
+            ((Control)control).Cursor = (Cursor)cursor;
         }
 
         /// <summary>
         /// FlatAppearance settings only take effect when FlatStyle is Flat.
         /// </summary>
-        internal static object GetFlatAppearance(object e)
+        internal static object GetFlatAppearance(object button)
         {
-            return ((ButtonBase)e).FlatAppearance;
+            return ((ButtonBase)button).FlatAppearance;
         }
 
-        internal static void SetFlatBorderSize(object e, int m)
+        internal static void SetFlatBorderSize(object appearance, int size)
         {
-            ((FlatButtonAppearance)e).BorderSize = m;
+            ((FlatButtonAppearance)appearance).BorderSize = size;
         }
 
         internal static Color GetTransparentColor()
@@ -406,76 +407,76 @@ namespace Speech_Teleprompter
             return Color.Transparent;
         }
 
-        internal static void SetCheckedBackColor(object e, Color m)
+        internal static void SetCheckedBackColor(object appearance, Color color)
         {
-            ((FlatButtonAppearance)e).CheckedBackColor = m;
+            ((FlatButtonAppearance)appearance).CheckedBackColor = color;
         }
 
-        internal static void SetMouseDownBackColor(object e, Color m)
+        internal static void SetMouseDownBackColor(object appearance, Color color)
         {
-            ((FlatButtonAppearance)e).MouseDownBackColor = m;
+            ((FlatButtonAppearance)appearance).MouseDownBackColor = color;
         }
 
-        internal static void SetMouseOverBackColor(object e, Color m)
+        internal static void SetMouseOverBackColor(object appearance, Color color)
         {
-            ((FlatButtonAppearance)e).MouseOverBackColor = m;
+            ((FlatButtonAppearance)appearance).MouseOverBackColor = color;
         }
 
-        internal static void SetButtonFlatStyle(object e, FlatStyle m)
+        internal static void SetButtonFlatStyle(object button, FlatStyle style)
         {
-            ((ButtonBase)e).FlatStyle = m;
+            ((ButtonBase)button).FlatStyle = style;
         }
 
-        internal static object GetResourceObject(object e, object m)
+        internal static object GetResourceObject(object resources, object name)
         {
             // GetObject returns null when no resource has that name, so a renamed resource fails
             // quietly.
-            return ((ResourceManager)e).GetObject((string)m);
+            return ((ResourceManager)resources).GetObject((string)name);
         }
 
-        internal static void SetControlLocation(object e, Point m)
+        internal static void SetControlLocation(object control, Point location)
         {
-            ((Control)e).Location = m;
+            ((Control)control).Location = location;
         }
 
-        internal static void SetControlName(object e, object m)
+        internal static void SetControlName(object control, object name)
         {
-            ((Control)e).Name = (string)m;
+            ((Control)control).Name = (string)name;
         }
 
-        internal static void SetControlSize(object e, Size m)
+        internal static void SetControlSize(object control, Size size)
         {
-            ((Control)e).Size = m;
+            ((Control)control).Size = size;
         }
 
-        internal static void SetControlTabIndex(object e, int m)
+        internal static void SetControlTabIndex(object control, int index)
         {
-            ((Control)e).TabIndex = m;
+            ((Control)control).TabIndex = index;
         }
 
-        internal static void SetUseVisualStyleBackColor(object e, bool m)
+        internal static void SetUseVisualStyleBackColor(object button, bool useVisualStyle)
         {
-            ((ButtonBase)e).UseVisualStyleBackColor = m;
+            ((ButtonBase)button).UseVisualStyleBackColor = useVisualStyle;
         }
 
-        internal static void AddControlClickHandler(object e, object m)
+        internal static void AddControlClickHandler(object control, object handler)
         {
-            ((Control)e).Click += (EventHandler)m;
+            ((Control)control).Click += (EventHandler)handler;
         }
 
-        internal static void AddMouseLeaveHandler(object e, object m)
+        internal static void AddMouseLeaveHandler(object control, object handler)
         {
-            ((Control)e).MouseLeave += (EventHandler)m;
+            ((Control)control).MouseLeave += (EventHandler)handler;
         }
 
-        internal static void AddMouseHoverHandler(object e, object m)
+        internal static void AddMouseHoverHandler(object control, object handler)
         {
-            ((Control)e).MouseHover += (EventHandler)m;
+            ((Control)control).MouseHover += (EventHandler)handler;
         }
 
-        internal static void SetControlTabStop(object e, bool m)
+        internal static void SetControlTabStop(object control, bool tabStop)
         {
-            ((Control)e).TabStop = m;
+            ((Control)control).TabStop = tabStop;
         }
 
         internal static object GetGrayTranscodeImage()
@@ -483,14 +484,14 @@ namespace Speech_Teleprompter
             return Speech_Teleprompter.Properties.Resources.Gray_Transcode;
         }
 
-        internal static object GetToolStripItems(object e)
+        internal static object GetToolStripItems(object toolStrip)
         {
-            return ((ToolStrip)e).Items;
+            return ((ToolStrip)toolStrip).Items;
         }
 
-        internal static void AddToolStripItems(object e, object m)
+        internal static void AddToolStripItems(object items, object range)
         {
-            ((ToolStripItemCollection)e).AddRange((ToolStripItem[])m);
+            ((ToolStripItemCollection)items).AddRange((ToolStripItem[])range);
         }
 
         internal static object GetImportIcon()
@@ -498,34 +499,34 @@ namespace Speech_Teleprompter
             return Speech_Teleprompter.Properties.Resources.icon_Import;
         }
 
-        internal static void SetToolStripItemImage(object e, object m)
+        internal static void SetToolStripItemImage(object item, object image)
         {
-            ((ToolStripItem)e).Image = (Image)m;
+            ((ToolStripItem)item).Image = (Image)image;
         }
 
-        internal static void SetToolStripItemImageAlign(object e, ContentAlignment m)
+        internal static void SetToolStripItemImageAlign(object item, ContentAlignment align)
         {
-            ((ToolStripItem)e).ImageAlign = m;
+            ((ToolStripItem)item).ImageAlign = align;
         }
 
-        internal static void SetToolStripItemName(object e, object m)
+        internal static void SetToolStripItemName(object item, object name)
         {
-            ((ToolStripItem)e).Name = (string)m;
+            ((ToolStripItem)item).Name = (string)name;
         }
 
-        internal static void SetToolStripItemSize(object e, Size m)
+        internal static void SetToolStripItemSize(object item, Size size)
         {
-            ((ToolStripItem)e).Size = m;
+            ((ToolStripItem)item).Size = size;
         }
 
-        internal static void SetToolStripItemText(object e, object m)
+        internal static void SetToolStripItemText(object item, object text)
         {
-            ((ToolStripItem)e).Text = (string)m;
+            ((ToolStripItem)item).Text = (string)text;
         }
 
-        internal static void AddToolStripItemClickHandler(object e, object m)
+        internal static void AddToolStripItemClickHandler(object item, object handler)
         {
-            ((ToolStripItem)e).Click += (EventHandler)m;
+            ((ToolStripItem)item).Click += (EventHandler)handler;
         }
 
         internal static object GetSettingsIcon()
@@ -583,54 +584,54 @@ namespace Speech_Teleprompter
             return SystemColors.MenuText;
         }
 
-        internal static void SetContextMenuStrip(object e, object m)
+        internal static void SetContextMenuStrip(object control, object menu)
         {
-            ((Control)e).ContextMenuStrip = (ContextMenuStrip)m;
+            ((Control)control).ContextMenuStrip = (ContextMenuStrip)menu;
         }
 
-        internal static void SetInitialImage(object e, object m)
+        internal static void SetInitialImage(object pictureBox, object image)
         {
-            ((PictureBox)e).InitialImage = (Image)m;
+            ((PictureBox)pictureBox).InitialImage = (Image)image;
         }
 
-        internal static void SetPictureSizeMode(object e, PictureBoxSizeMode m)
+        internal static void SetPictureSizeMode(object pictureBox, PictureBoxSizeMode mode)
         {
-            ((PictureBox)e).SizeMode = m;
+            ((PictureBox)pictureBox).SizeMode = mode;
         }
 
-        internal static void SetPictureTabIndex(object e, int m)
+        internal static void SetPictureTabIndex(object pictureBox, int index)
         {
-            ((PictureBox)e).TabIndex = m;
+            ((PictureBox)pictureBox).TabIndex = index;
         }
 
-        internal static void SetPictureTabStop(object e, bool m)
+        internal static void SetPictureTabStop(object pictureBox, bool tabStop)
         {
-            ((PictureBox)e).TabStop = m;
+            ((PictureBox)pictureBox).TabStop = tabStop;
         }
 
-        internal static void SetFileDialogTitle(object e, object m)
+        internal static void SetFileDialogTitle(object dialog, object title)
         {
-            ((FileDialog)e).Title = (string)m;
+            ((FileDialog)dialog).Title = (string)title;
         }
 
-        internal static void SetAutoSize(object e, bool m)
+        internal static void SetAutoSize(object control, bool autoSize)
         {
-            ((Control)e).AutoSize = m;
+            ((Control)control).AutoSize = autoSize;
         }
 
-        internal static void SetTrackBarMaximum(object e, int m)
+        internal static void SetTrackBarMaximum(object trackBar, int maximum)
         {
-            ((TrackBar)e).Maximum = m;
+            ((TrackBar)trackBar).Maximum = maximum;
         }
 
-        internal static void SetControlRightToLeft(object e, RightToLeft m)
+        internal static void SetControlRightToLeft(object control, RightToLeft rightToLeft)
         {
-            ((Control)e).RightToLeft = m;
+            ((Control)control).RightToLeft = rightToLeft;
         }
 
-        internal static void AddTrackBarScrollHandler(object e, object m)
+        internal static void AddTrackBarScrollHandler(object trackBar, object handler)
         {
-            ((TrackBar)e).Scroll += (EventHandler)m;
+            ((TrackBar)trackBar).Scroll += (EventHandler)handler;
         }
 
         internal static object GetReloadIcon()
@@ -638,9 +639,9 @@ namespace Speech_Teleprompter
             return Speech_Teleprompter.Properties.Resources.icon_Reload;
         }
 
-        internal static void AddTimerTickHandler(object e, object m)
+        internal static void AddTimerTickHandler(object timer, object handler)
         {
-            ((System.Windows.Forms.Timer)e).Tick += (EventHandler)m;
+            ((System.Windows.Forms.Timer)timer).Tick += (EventHandler)handler;
         }
     }
 }

@@ -149,7 +149,7 @@ namespace Speech_Teleprompter
             {
                 //restart play 重新播放
                 this.trackBar1.Value = 0;
-                SetBitmapLocation2(axCapShow1, 0);
+                SetCapShowBitmapLocation(axCapShow1, 0);
                 return;
             }
 
@@ -169,7 +169,7 @@ namespace Speech_Teleprompter
         {
             // This is the inverse of the timer's percent formula. For example, 50% of a 600 scroll
             // range gives location 300, which is then narrowed to a short.
-            SetBitmapLocation2(axCapShow1, ConvertIntToShort(trackBar1.Value * (ReadBitmapHeight(axCapShow1) - GetControlHeightValue(axCapShow1)) / 100));
+            SetCapShowBitmapLocation(axCapShow1, ConvertIntToShort(trackBar1.Value * (ReadBitmapHeight(axCapShow1) - GetControlHeightValue(axCapShow1)) / 100));
 
         }
 

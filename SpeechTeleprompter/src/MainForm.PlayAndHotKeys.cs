@@ -40,7 +40,7 @@ namespace Speech_Teleprompter {
             SetFontSize(this.axCapShow1, ConvertToInt16(ReadConfig((string)LookupByIndex(2692))));
             // The base speed is always 10. Only the speed step comes from the configuration.
             SetPlaybackSpeed(this.axCapShow1, ConvertIntToShort(10));
-            SetSpeedStep2(this.axCapShow1, ConvertToInt16(ReadConfig((string)LookupByIndex(2712))));
+            SetCapShowSpeedStep(this.axCapShow1, ConvertToInt16(ReadConfig((string)LookupByIndex(2712))));
             // The text is copied into the agent directory and everything after this works on the
             // copy, so the padding and truncation written back below never touch the user's file.
             // The copy overwrites any earlier copy of the same name.
@@ -73,7 +73,7 @@ namespace Speech_Teleprompter {
                 // Segment spacing is applied before the passage spacing, and both run only on the
                 // full text in the registered branch.
                 text_Import = (string)AddBlankLinesBetweenSegments(fullText, segmentOption, lineOption);
-                text_Import = (string)AddBlankLineBeforePassage2(text_Import, LineSpace_Font);
+                text_Import = (string)PrependBlankLines(text_Import, LineSpace_Font);
             } else {
                 SetMirror(this.axCapShow1, false);
                 string rawText;
@@ -91,9 +91,9 @@ namespace Speech_Teleprompter {
                     text_Import = (string)GetSubstring(text_Import, 0, 1500);
                 }
                 if(lineOption) {
-                    text_Import = (string)ConcatStrings(AddBlankLineBeforePassage2(text_Import, LineSpace_Font), LookupByIndex(2898));
+                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, LineSpace_Font), LookupByIndex(2898));
                 } else {
-                    text_Import = (string)ConcatStrings(AddBlankLineBeforePassage2(text_Import, LineSpace_Font), LookupByIndex(2986));
+                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, LineSpace_Font), LookupByIndex(2986));
                 }
             }
             // The file is written back in the same encoding it was read with. The control's second
@@ -101,12 +101,12 @@ namespace Speech_Teleprompter {
             // here, or the control reads the text in the wrong encoding.
             if(AreStringsEqual(ReadConfig((string)LookupByIndex(2844)), LookupByIndex(2862))) {
                 WriteTextFile(this.CommonFile_Current_Path, text_Import, GetDefaultEncoding());
-                SetTextFileName2(this.axCapShow1, this.CommonFile_Current_Path, false);
+                SetCapShowTextFileName(this.axCapShow1, this.CommonFile_Current_Path, false);
             } else {
                 WriteTextFile(this.CommonFile_Current_Path, text_Import, GetUtf8Encoding());
-                SetTextFileName2(this.axCapShow1, this.CommonFile_Current_Path, true);
+                SetCapShowTextFileName(this.axCapShow1, this.CommonFile_Current_Path, true);
             }
-            SetCanScroll2(this.axCapShow1, false);
+            SetCapShowCanScroll(this.axCapShow1, false);
             SetMouseMovePauses(this.axCapShow1, true);
             SetTrackBarValue(this.trackBar1, 0);
             SetControlEnabled(this.trackBar1, true);
