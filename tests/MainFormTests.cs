@@ -15,8 +15,8 @@ namespace Speech_Teleprompter.Tests
         {
             MainForm.RunStartupTask();
 
-            Assert.True(Directory.Exists(form.CommonDirectiry_Cache));
-            Assert.True(Directory.Exists(form.CommonDirectiry_Agent));
+            Assert.True(Directory.Exists(form.CommonDirectory_Cache));
+            Assert.True(Directory.Exists(form.CommonDirectory_Agent));
         }
 
         [Fact]

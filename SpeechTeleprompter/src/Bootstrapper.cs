@@ -11,8 +11,8 @@ namespace App.Startup
         /// </summary>
         internal static void Warmup()
         {
-            Directory.CreateDirectory(MainForm.mymainform.CommonDirectiry_Cache);
-            Directory.CreateDirectory(MainForm.mymainform.CommonDirectiry_Agent);
+            Directory.CreateDirectory(MainForm.mymainform.CommonDirectory_Cache);
+            Directory.CreateDirectory(MainForm.mymainform.CommonDirectory_Agent);
         }
     }
 }

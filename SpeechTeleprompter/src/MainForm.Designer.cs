@@ -156,7 +156,7 @@ namespace Speech_Teleprompter
                 SetCapShowPause(axCapShow1, false);
                 return;
             }
-            CommonFile_Agent_Path = CommonDirectiry_Agent + (string)LookupByIndex(2464) + Path.GetFileNameWithoutExtension(openFileDialog1.FileName) + (string)LookupByIndex(2470);
+            CommonFile_Agent_Path = CommonDirectory_Agent + (string)LookupByIndex(2464) + Path.GetFileNameWithoutExtension(openFileDialog1.FileName) + (string)LookupByIndex(2470);
             if (FileType == (string)LookupByIndex(2322))
             {
                 CommonFile_Agent_Path = "";
@@ -218,9 +218,9 @@ namespace Speech_Teleprompter
         private void button_Register_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
-            RegisterNotice prefs = new RegisterNotice();
-            prefs.ShowDialog();
-            prefs.Dispose();
+            RegisterNotice notice = new RegisterNotice();
+            notice.ShowDialog();
+            notice.Dispose();
             this.WindowState = FormWindowState.Maximized;
         }
 
@@ -257,18 +257,18 @@ namespace Speech_Teleprompter
                 return;
             }
             object oMissing = System.Reflection.Missing.Value;
-            object Rur = filename;
+            object source = filename;
             Word.ApplicationClass wordApp = new Word.ApplicationClass();
             wordApp.Visible = false;
-            Word.Document aDoc = wordApp.Documents.Open(ref Rur,
+            Word.Document aDoc = wordApp.Documents.Open(ref source,
                         ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                         ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                         ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                         ref oMissing, ref oMissing, ref oMissing);
 
-            object Tar = Target_Filename;
+            object target = Target_Filename;
             object SaveFormat = Word.WdSaveFormat.wdFormatText;
-            ((Word._Document)aDoc).SaveAs(ref Tar, ref SaveFormat,
+            ((Word._Document)aDoc).SaveAs(ref target, ref SaveFormat,
                 ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                 ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                 ref oMissing, ref oMissing, ref oMissing, ref oMissing,
@@ -280,7 +280,7 @@ namespace Speech_Teleprompter
         private void Lyric2TXT(string filename, string Target_Filename)
         {
             System.IO.FileStream file;
-            String codesR;
+            String plainText;
             file = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             try
@@ -292,7 +292,7 @@ namespace Speech_Teleprompter
 
                 String temp = Encoding.Default.GetString(arrayByte, 0, length); //这里的length为从文件中读取的字节的个数
 
-                codesR = Regex.Replace(temp, (string)LookupByIndex(2612), "", RegexOptions.IgnoreCase);
+                plainText = Regex.Replace(temp, (string)LookupByIndex(2612), "", RegexOptions.IgnoreCase);
             }
             finally
             {
@@ -307,7 +307,7 @@ namespace Speech_Teleprompter
             try
             {
                 //转换string到bufferTemp
-                byte[] bufferTemp = System.Text.Encoding.Default.GetBytes(codesR);
+                byte[] bufferTemp = System.Text.Encoding.Default.GetBytes(plainText);
 
                 file.Write(bufferTemp, 0, bufferTemp.Length);
             }

@@ -14,8 +14,8 @@ namespace Speech_Teleprompter
             {
                 return;
             }
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) + Path.GetFileNameWithoutExtension(CommonFile_Original_Path) + LookupByIndex(2470);
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) + Path.GetFileNameWithoutExtension(CommonFile_Original_Path) + LookupByIndex(3214);
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) + Path.GetFileNameWithoutExtension(CommonFile_Original_Path) + LookupByIndex(2470);
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) + Path.GetFileNameWithoutExtension(CommonFile_Original_Path) + LookupByIndex(3214);
 
             // Copying with overwrite lets repeated transcoding of the same file replace the
             // earlier cache copy.
@@ -49,9 +49,9 @@ namespace Speech_Teleprompter
             // The main form stays hidden while the modal preferences dialog is open, and is shown
             // again once it closes.
             this.Hide();
-            var fileView = new Preferences();
-            fileView.ShowDialog();
-            fileView.Dispose();
+            var prefs = new Preferences();
+            prefs.ShowDialog();
+            prefs.Dispose();
             this.Show();
         }
 
@@ -84,9 +84,9 @@ namespace Speech_Teleprompter
         private void 软件注册ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
-            var fileView = new RegisterNotice();
-            fileView.ShowDialog();
-            fileView.Dispose();
+            var notice = new RegisterNotice();
+            notice.ShowDialog();
+            notice.Dispose();
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
         }
         /// <summary>
@@ -135,10 +135,10 @@ namespace Speech_Teleprompter
             // control gives 50. When the bitmap fits inside the control, the divisor is negative;
             // a bitmap exactly the control's height counts as a range of one, so it reads 0 at the top.
             int range = ReadBitmapHeight(axCapShow1) - GetControlHeightValue(axCapShow1);
-            var nn = 100 * ReadBitmapLocation(axCapShow1) / (range == 0 ? 1 : range);
-            if (nn >= 0 && nn < 100)
+            var percent = 100 * ReadBitmapLocation(axCapShow1) / (range == 0 ? 1 : range);
+            if (percent >= 0 && percent < 100)
             {
-                this.trackBar1.Value = nn;
+                this.trackBar1.Value = percent;
                 button_TransCode.Enabled = button_Pause.Enabled = true;
                 return;
             }
@@ -184,9 +184,9 @@ namespace Speech_Teleprompter
         public static bool RegisterOCX(bool isShowNotice)
         {
 
-            LoopCounter = DllRegisterServer();
+            RegisterServerResult = DllRegisterServer();
             // A negative result from DllRegisterServer means the registration failed.
-            if (LoopCounter >= 0)
+            if (RegisterServerResult >= 0)
             {
                 if (isShowNotice)
                 {

@@ -44,15 +44,15 @@ namespace Speech_Teleprompter {
             // The text is copied into the agent directory and everything after this works on the
             // copy, so the padding and truncation written back below never touch the user's file.
             // The copy overwrites any earlier copy of the same name.
-            string agentFile = (string)ConcatFourStrings(this.CommonDirectiry_Agent, LookupByIndex(2464), GetFileNameWithoutExtension(this.CommonFile_Current_Path), LookupByIndex(2738));
+            string agentFile = (string)ConcatFourStrings(this.CommonDirectory_Agent, LookupByIndex(2464), GetFileNameWithoutExtension(this.CommonFile_Current_Path), LookupByIndex(2738));
             CopyFile(this.CommonFile_Current_Path, agentFile, true);
             // From here on CommonFile_Current_Path points at the copy. The hotkey handlers only
             // test this path for null or empty, so they keep working after a Play.
             this.CommonFile_Current_Path = agentFile;
             string text_Import = null;
-            int LineSpace_Font = ParseStringToInt(ReadConfig((string)LookupByIndex(2754)));
-            bool lineOption = AreStringsEqual(ReadConfig((string)LookupByIndex(2772)), LookupByIndex(1396));
-            bool segmentOption = AreStringsEqual(ReadConfig((string)LookupByIndex(2788)), LookupByIndex(1396));
+            int blankLinesBeforePassage = ParseStringToInt(ReadConfig((string)LookupByIndex(2754)));
+            bool segmentIndent = AreStringsEqual(ReadConfig((string)LookupByIndex(2772)), LookupByIndex(1396));
+            bool removeBlankLines = AreStringsEqual(ReadConfig((string)LookupByIndex(2788)), LookupByIndex(1396));
             if(this.isReg) {
                 if(AreStringsEqual(ReadConfig((string)LookupByIndex(2806)), LookupByIndex(2832))) {
                     SetMirror(this.axCapShow1, true);
@@ -72,8 +72,8 @@ namespace Speech_Teleprompter {
                 }
                 // Segment spacing is applied before the passage spacing, and both run only on the
                 // full text in the registered branch.
-                text_Import = (string)AddBlankLinesBetweenSegments(fullText, segmentOption, lineOption);
-                text_Import = (string)PrependBlankLines(text_Import, LineSpace_Font);
+                text_Import = (string)AddBlankLinesBetweenSegments(fullText, removeBlankLines, segmentIndent);
+                text_Import = (string)PrependBlankLines(text_Import, blankLinesBeforePassage);
             } else {
                 SetMirror(this.axCapShow1, false);
                 string rawText;
@@ -82,7 +82,7 @@ namespace Speech_Teleprompter {
                 } else {
                     rawText = (string)ReadTextFile(this.CommonFile_Current_Path, GetUtf8Encoding());
                 }
-                text_Import = (string)AddBlankLinesBetweenSegments(rawText, segmentOption, lineOption);
+                text_Import = (string)AddBlankLinesBetweenSegments(rawText, removeBlankLines, segmentIndent);
                 // The length test uses the raw text, but the cut is applied to the already-padded
                 // text. So 1500 characters of padded text are kept whenever the original was
                 // longer than 1500, even though the blank lines that were added use up part of
@@ -90,10 +90,10 @@ namespace Speech_Teleprompter {
                 if(GetStringLength(rawText) > 1500) {
                     text_Import = (string)GetSubstring(text_Import, 0, 1500);
                 }
-                if(lineOption) {
-                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, LineSpace_Font), LookupByIndex(2898));
+                if(segmentIndent) {
+                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, blankLinesBeforePassage), LookupByIndex(2898));
                 } else {
-                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, LineSpace_Font), LookupByIndex(2986));
+                    text_Import = (string)ConcatStrings(PrependBlankLines(text_Import, blankLinesBeforePassage), LookupByIndex(2986));
                 }
             }
             // The file is written back in the same encoding it was read with. The control's second

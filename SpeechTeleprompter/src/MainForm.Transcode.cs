@@ -141,10 +141,10 @@ namespace Speech_Teleprompter
                 return;
             // The cache copy and the converted file share one stem and differ only by suffix, so
             // each conversion overwrites the previous pair.
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) +
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) +
                               Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                               LookupByIndex(2470); //构建当前待转码文档
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) +
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) +
                                    Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                                    LookupByIndex(3214); //更改当前播报文档
             // Conversion reads the cached copy, so the original file is never rewritten; overwrite
@@ -168,10 +168,10 @@ namespace Speech_Teleprompter
                 return;
             if (CommonFile_Original_Path == "")
                 return;
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) +
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) +
                               Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                               LookupByIndex(2470); //构建当前待转码文档
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) +
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) +
                                    Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                                    LookupByIndex(3214); //更改当前播报文档
             // Always copies from the original, so chaining two conversions does not compound them.
@@ -190,10 +190,10 @@ namespace Speech_Teleprompter
                 return;
             if (CommonFile_Original_Path == "")
                 return;
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) +
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) +
                               Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                               LookupByIndex(2470); //构建当前待转码文档
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) +
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) +
                                    Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                                    LookupByIndex(3214); //更改当前播报文档
             File.Copy(CommonFile_Original_Path, WaitTranscoding, true); //缓存原文档
@@ -274,10 +274,10 @@ namespace Speech_Teleprompter
                 return;
             if (CommonFile_Original_Path == "")
                 return;
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) +
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) +
                               Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                               LookupByIndex(2470); //构建当前待转码文档
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) +
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) +
                                    Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                                    LookupByIndex(3214); //更改当前播报文档
             File.Copy(CommonFile_Original_Path, WaitTranscoding, true); //缓存原文档
@@ -299,10 +299,10 @@ namespace Speech_Teleprompter
                 return;
             if (CommonFile_Original_Path == "")
                 return;
-            WaitTranscoding = CommonDirectiry_Cache + LookupByIndex(2464) +
+            WaitTranscoding = CommonDirectory_Cache + LookupByIndex(2464) +
                               Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                               LookupByIndex(2470); //构建当前待转码文档
-            CommonFile_Last_Path = CommonDirectiry_Cache + LookupByIndex(2464) +
+            CommonFile_Last_Path = CommonDirectory_Cache + LookupByIndex(2464) +
                                    Path.GetFileNameWithoutExtension(CommonFile_Original_Path) +
                                    LookupByIndex(3214); //更改当前播报文档
             File.Copy(CommonFile_Original_Path, WaitTranscoding, true); //缓存原文档

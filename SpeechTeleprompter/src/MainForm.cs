@@ -13,8 +13,8 @@ namespace Speech_Teleprompter
     public partial class MainForm : System.Windows.Forms.Form
     {
         public static MainForm mymainform;
-        public string CommonDirectiry_Cache;
-        public string CommonDirectiry_Agent;
+        public string CommonDirectory_Cache;
+        public string CommonDirectory_Agent;
         public string CommonDirectory_Desktop;
         public string CommonFile_Config_Path;
         public string CommonFile_Original_Path;
@@ -24,7 +24,7 @@ namespace Speech_Teleprompter
         public bool isReg;
         public bool Pause;
         public bool HideMe;
-        public static int LoopCounter;
+        public static int RegisterServerResult;
         [DllImport("user32.dll", SetLastError = true)]
         public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
         [DllImport("CapShow.ocx", CallingConvention = CallingConvention.Winapi, CharSet = CharSet.Auto)]
@@ -84,10 +84,10 @@ namespace Speech_Teleprompter
             salt = Encoding.UTF8.GetBytes("SALT_PLACEHOLDER");
             // Cache and agent folders share the "CapCaption" name but sit under local and roaming
             // application data respectively.
-            CommonDirectiry_Cache = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\CapCaption";
-            CommonDirectiry_Agent = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\CapCaption";
+            CommonDirectory_Cache = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\CapCaption";
+            CommonDirectory_Agent = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\CapCaption";
             // The config path depends on the cache folder, so it must be set after it.
-            CommonFile_Config_Path = CommonDirectiry_Cache + "\\Caption.dll";
+            CommonFile_Config_Path = CommonDirectory_Cache + "\\Caption.dll";
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Speech_Teleprompter
         private void Preferences_Load(object sender, EventArgs e)
         {
             String aStrLine;
-            ArrayList aAlFontsNames;
+            ArrayList aAlHotKeyNames;
             ArrayList aAlConfigKeys;
             int counter = 0;
             string[] KeyArray;
@@ -78,15 +78,15 @@ namespace Speech_Teleprompter
 
                 #region HotKeys Settings
 
-                aAlFontsNames = new ArrayList();
-                aAlFontsNames.Add("文档滚动：加速播放");
-                aAlFontsNames.Add("文档滚动：减速播放");
-                aAlFontsNames.Add("文档滚动：恢复初始速度");
-                aAlFontsNames.Add("滚动文档：停止");
-                aAlFontsNames.Add("Word文档：自动滚动");
-                aAlFontsNames.Add("Ppt文档：自动播放");
-                aAlFontsNames.Add("Ppt文档：播放下一帧");
-                aAlFontsNames.Add("Ppt文档：播放上一帧");
+                aAlHotKeyNames = new ArrayList();
+                aAlHotKeyNames.Add("文档滚动：加速播放");
+                aAlHotKeyNames.Add("文档滚动：减速播放");
+                aAlHotKeyNames.Add("文档滚动：恢复初始速度");
+                aAlHotKeyNames.Add("滚动文档：停止");
+                aAlHotKeyNames.Add("Word文档：自动滚动");
+                aAlHotKeyNames.Add("Ppt文档：自动播放");
+                aAlHotKeyNames.Add("Ppt文档：播放下一帧");
+                aAlHotKeyNames.Add("Ppt文档：播放上一帧");
 
                 aAlConfigKeys = new ArrayList();
                 aAlConfigKeys.Add("0");
@@ -102,7 +102,7 @@ namespace Speech_Teleprompter
                 // once, not after every row.
                 listView_HotKeySettings.BeginUpdate();
 
-                for (counter = 0; counter < aAlFontsNames.Count; counter++)
+                for (counter = 0; counter < aAlHotKeyNames.Count; counter++)
                 {
                     // Hotkey rows are stored under the keys "0" to "7", and the list holds eight
                     // labels, so each index reads one row.
@@ -113,7 +113,7 @@ namespace Speech_Teleprompter
                     KeyArray = aStrLine.Split('+');
 
                     item = new ListViewItem();
-                    item.Text = aAlFontsNames[counter].ToString();
+                    item.Text = aAlHotKeyNames[counter].ToString();
 
                     eLength = KeyArray.Length;
                     switch (eLength)
