@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -9,7 +8,6 @@ namespace Speech_Teleprompter {
     public partial class MainForm: Form {
         private const int WM_HOTKEY = 0x0312;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void Play() {
             // The last-used path takes priority over the original path. If neither is set, nothing
             // is shown and the buttons keep their state.
@@ -110,7 +108,6 @@ namespace Speech_Teleprompter {
             SetMouseMovePauses(this.axCapShow1, true);
             SetTrackBarValue(this.trackBar1, 0);
             SetControlEnabled(this.trackBar1, true);
-            SetControlEnabled(this.trackBar1, true);
             // The background picture goes behind the control so that the scrolling text is visible
             // once the control is shown and started.
             SendControlToBack(this.pictureBox_bg);
@@ -119,29 +116,22 @@ namespace Speech_Teleprompter {
             SetTimerEnabled(this.timer1, true);
             this.Pause = false;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void Exit_App() {
             DisposeForm(this, true);
             CloseForm(this);
             ExitApplication();
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private int ParseRGB(Color color) {
             // Packs the colour as a Win32 COLORREF (0x00BBGGRR), red in the low byte and blue in
-            // bits 16-23. For example R=0x12, G=0x34, B=0x56 gives 0x563412. The ushort cast keeps
-            // only the red and green bytes before blue is ORed in.
-            return (int)color.B << 16 | (int)(ushort)((int)color.G << 8 | (int)color.R);
+            // bits 16-23. For example R=0x12, G=0x34, B=0x56 gives 0x563412.
+            return color.B << 16 | color.G << 8 | color.R;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private Color RGB(int color) {
             int red = 255 & color;
-            int greenBits = 65280 & color;
-            int green = greenBits >> 8;
-            int blueBits = 16711680 & color;
-            int blue = blueBits >> 16;
+            int green = (65280 & color) >> 8;
+            int blue = (16711680 & color) >> 16;
             return Color.FromArgb(red, green, blue);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void WndProc(ref Message m) {
             // Only WM_HOTKEY is handled here. Every other message goes straight to the base
             // handler.
@@ -149,12 +139,10 @@ namespace Speech_Teleprompter {
                 base.WndProc(ref m);
                 return;
             }
-            IntPtr wParam = m.WParam;
-            int wParamInt = wParam.ToInt32();
             // wParam carries the hotkey id. Ids 100-107 map to import, play, pause toggle,
             // restart, scroll up, scroll down, hide toggle and quit. Any other id falls through to
             // the base handler.
-            switch(wParamInt) {
+            switch(m.WParam.ToInt32()) {
                 case 100:
                     this.button_import_do();
                     break;
@@ -215,19 +203,17 @@ namespace Speech_Teleprompter {
             }
             base.WndProc(ref m);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public string ReadConfig(string ckey) {
             XmlDocument xmlDocument = new XmlDocument();
             // A null resolver stops external entities and DTDs from being fetched while the
             // configuration is loaded.
             xmlDocument.XmlResolver = null;
-            LoadXmlDocument((object)xmlDocument, (object)LookupByIndex(3070));
+            LoadXmlDocument(xmlDocument, LookupByIndex(3070));
             // The file is re-read on every call, so changes to the configuration take effect on
             // the next read. A missing node or attribute makes the chained lookups fail instead of
             // returning null.
-            return (string)GetXmlNodeValue((object)GetXmlAttributeByName((object)GetXmlAttributes((XmlElement)SelectXmlNode((object)SelectXmlNode((object)xmlDocument, (object)LookupByIndex(3088)), (object)ConcatThreeStrings((object)LookupByIndex(3118), (object)ckey, (object)LookupByIndex(3146)))), (object)LookupByIndex(3154)));
+            return (string)GetXmlNodeValue(GetXmlAttributeByName(GetXmlAttributes((XmlElement)SelectXmlNode(SelectXmlNode(xmlDocument, LookupByIndex(3088)), ConcatThreeStrings(LookupByIndex(3118), ckey, LookupByIndex(3146)))), LookupByIndex(3154)));
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void button_Pause_Click(object sender, EventArgs e) {
             if(this.Pause) {
                 SetCapShowPause(this.axCapShow1, false);
@@ -239,15 +225,13 @@ namespace Speech_Teleprompter {
                 this.Pause = true;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Utf_To_Ansi(string UtfString) {
-            byte[] bytes = (byte[])EncodeChars((object)GetUtf8Encoding(), ConvertStringToChars((object)UtfString));
-            byte[] ansiBytes = (byte[])ConvertEncodingBytes((object)GetUtf8Encoding(), GetAsciiEncoding(), (object)bytes);
+            byte[] bytes = (byte[])EncodeChars(GetUtf8Encoding(), ConvertStringToChars(UtfString));
+            byte[] ansiBytes = (byte[])ConvertEncodingBytes(GetUtf8Encoding(), GetAsciiEncoding(), bytes);
             // Characters outside ASCII do not survive this conversion. The ASCII encoding replaces
             // them, so the result can differ from the input.
             return ((Encoding)GetAsciiEncoding()).GetString(ansiBytes);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainForm_Activated(object sender, EventArgs e) {
             // Coming back to the window resumes a show that was paused. The Pause flag and the
             // button image are updated together so they stay in step.
@@ -258,12 +242,12 @@ namespace Speech_Teleprompter {
             }
             string str = ReadConfig((string)LookupByIndex(1338));
             // Values that match neither option leave the buttons and logo exactly as they were.
-            if(AreStringsEqual((object)str, (object)LookupByIndex(1396))) {
+            if(AreStringsEqual(str, LookupByIndex(1396))) {
                 SetControlVisible(this.button_Homepage, true);
                 SetControlVisible(this.button_OnlineHelp, true);
                 SetControlVisible(this.button_Register, true);
                 SetPictureBoxImage(this.pictureBox_bg, GetAppLogo());
-            } else if(AreStringsEqual((object)str, (object)LookupByIndex(1372))) {
+            } else if(AreStringsEqual(str, LookupByIndex(1372))) {
                 SetControlVisible(this.button_Homepage, false);
                 SetControlVisible(this.button_OnlineHelp, false);
                 SetControlVisible(this.button_Register, false);

@@ -244,20 +244,16 @@ namespace Speech_Teleprompter
 
             for (var i = 0; i <= len - 1; i++)
             {
-                var str = "";
-
-                str = src.Substring(0, 6).Substring(2);
+                var str = src.Substring(0, 6).Substring(2);
 
                 src = src.Substring(6);
                 var bytes = new byte[2];
 
                 // Bytes are stored low-first to match the little-endian layout Encoding.Unicode
                 // expects.
-                bytes[1] = byte.Parse(int.Parse(str.Substring(0, 2),
-                    NumberStyles.HexNumber).ToString());
+                bytes[1] = byte.Parse(str.Substring(0, 2), NumberStyles.HexNumber);
 
-                bytes[0] = byte.Parse(int.Parse(str.Substring(2, 2),
-                    NumberStyles.HexNumber).ToString());
+                bytes[0] = byte.Parse(str.Substring(2, 2), NumberStyles.HexNumber);
 
                 dst += Encoding.Unicode.GetString(bytes);
             }

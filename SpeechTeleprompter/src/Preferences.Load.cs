@@ -15,7 +15,6 @@ namespace Speech_Teleprompter
             int counter = 0;
             string[] KeyArray;
             ListViewItem item;
-            int eLength;
 
             //This event occurs as soon as the form is instantiated and before it is displayed. 
             //It's main use is to load already-existing settings into the controls of the form
@@ -115,8 +114,7 @@ namespace Speech_Teleprompter
                     item = new ListViewItem();
                     item.Text = aAlHotKeyNames[counter].ToString();
 
-                    eLength = KeyArray.Length;
-                    switch (eLength)
+                    switch (KeyArray.Length)
                     {
                         case 2:
                             item.SubItems.Add(KeyArray[0]);
@@ -157,10 +155,10 @@ namespace Speech_Teleprompter
                 radioButton_CompanyInfoShow.Checked = true;
                 radioButton_CompanyInfoHide.Checked = false;
 
-                pictureBox1.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
-                pictureBox2.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
-                pictureBox3.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
-                pictureBox4.Image = ((Image)(global::Speech_Teleprompter.Properties.Resources.full));
+                pictureBox1.Image = global::Speech_Teleprompter.Properties.Resources.full;
+                pictureBox2.Image = global::Speech_Teleprompter.Properties.Resources.full;
+                pictureBox3.Image = global::Speech_Teleprompter.Properties.Resources.full;
+                pictureBox4.Image = global::Speech_Teleprompter.Properties.Resources.full;
 
                 // These colours are set again once the branches finish, so both paths end with the
                 // saved colours.
