@@ -39,7 +39,7 @@ namespace Speech_Teleprompter
         private Label label11;
         private Label label10;
         private ComboBox comboBox_SetFunctionKeys;
-        private ColumnHeader columnHeader_HotkeyFinctions;
+        private ColumnHeader columnHeader_HotkeyFunctions;
         private ColumnHeader columnHeader_FunctionKeys;
         private ColumnHeader columnHeader_PrimaryKeys;
         private Panel panel_ComInfo;
